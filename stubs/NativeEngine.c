@@ -30,23 +30,28 @@ void *NativeEngine_CreateObject(void)
     return calloc(1, sizeof(NativeObject));
 }
 
+static Entry *Find(NativeObject *self, const char *name)
+{
+    for (Entry *entry = self->entries; entry != NULL; entry = entry->next)
+    {
+        if (strcmp(entry->name, name) == 0)
+            return entry;
+    }
+    return NULL;
+}
+
 void NativeEngine_SetValue(void *object, const char *name, float value)
 {
     NativeObject *self = object;
-    Entry *entry;
-    for (entry = self->entries; entry != NULL; entry = entry->next)
+    Entry *entry = Find(self, name);
+    if (entry == NULL)
     {
-        if (strcmp(entry->name, name) == 0)
-        {
-            entry->value = value;
-            return;
-        }
+        entry = malloc(sizeof(Entry) + strlen(name) + 1);
+        strcpy(entry->name, name);
+        entry->next = self->entries;
+        self->entries = entry;
     }
-    entry = malloc(sizeof(Entry) + strlen(name) + 1);
-    strcpy(entry->name, name);
     entry->value = value;
-    entry->next = self->entries;
-    self->entries = entry;
 }
 
 void NativeEngine_SetExceptionFactory(ExceptionFactory factory)
@@ -62,12 +67,8 @@ static float Read(void *object, const char *name, int64_t *error)
         return 0;
     }
     *error = 0;
-    for (Entry *entry = ((NativeObject *)object)->entries; entry != NULL; entry = entry->next)
-    {
-        if (strcmp(entry->name, name) == 0)
-            return entry->value;
-    }
-    return 0;
+    Entry *entry = Find(object, name);
+    return entry != NULL ? entry->value : 0;
 }
 
 #define FLOAT_ENTRY(name) float name(void *self, int64_t *error) { return Read(self, #name, error); }
