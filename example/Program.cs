@@ -46,7 +46,7 @@ namespace UnityEngineProxy.Example
                     }
                     var value = getter.ReturnType == typeof(bool)
                         ? (bool.Parse(parts[1]) ? 1f : 0f)
-                        : float.Parse(parts[1], CultureInfo.InvariantCulture);
+                        : float.Parse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture);
                     NativeEngine.SetValue(pointer, name, value);
                 }
 

@@ -112,6 +112,13 @@ namespace UnityEngineProxy.Tests
             Assert.Empty(thrown.Where(t => t.Exception.IsAlive).Select(t => t.Name));
         }
 
+        [Fact]
+        public void ExampleTakesNoCommaInAFloatValueForAThousandsSeparator()
+        {
+            var main = Assembly.Load("example").GetType("UnityEngineProxy.Example.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+            Assert.Throws<FormatException>(() => main.Invoke(null, BindingFlags.DoNotWrapExceptions, null, new object[] { new[] { "WindZone_Get_Custom_PropRadius=1,5" } }, null));
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static List<(string Name, WeakReference Exception)> ThrowFromEveryGetter()
         {
