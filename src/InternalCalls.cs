@@ -27,7 +27,7 @@ namespace UnityEngineProxy
             // A null self is not rejected here; it crosses as IntPtr.Zero, and what happens for it
             // is decided only by the native call. A non-null self that is not a UnityEngine.Object
             // throws InvalidCastException from the cast before any native call is made.
-            output = PInvokeCalls.FixedJoint2D_Get_Custom_PropFrequency(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.FixedJoint2D_Get_Custom_PropFrequency(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             // Only zero counts as success; there is no range of codes to tell apart, and every
             // non-zero value goes down the handle path.
@@ -62,7 +62,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.FixedJoint2D_Get_Custom_PropReferenceAngle(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.FixedJoint2D_Get_Custom_PropReferenceAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -83,7 +83,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.WheelJoint2D_Get_Custom_PropJointTranslation(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.WheelJoint2D_Get_Custom_PropJointTranslation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -99,7 +99,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.WheelJoint2D_Get_Custom_PropJointLinearSpeed(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.WheelJoint2D_Get_Custom_PropJointLinearSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -115,7 +115,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.WheelJoint2D_Get_Custom_PropJointSpeed(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.WheelJoint2D_Get_Custom_PropJointSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -131,7 +131,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.WheelJoint2D_Get_Custom_PropJointAngle(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.WheelJoint2D_Get_Custom_PropJointAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -151,7 +151,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.AreaEffector2D_Get_Custom_PropForceAngle(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.AreaEffector2D_Get_Custom_PropForceAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -167,7 +167,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.AreaEffector2D_Get_Custom_PropForceMagnitude(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.AreaEffector2D_Get_Custom_PropForceMagnitude(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -183,7 +183,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.AreaEffector2D_Get_Custom_PropForceVariation(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.AreaEffector2D_Get_Custom_PropForceVariation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -199,7 +199,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.AreaEffector2D_Get_Custom_PropDrag(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.AreaEffector2D_Get_Custom_PropDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -215,7 +215,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.AreaEffector2D_Get_Custom_PropAngularDrag(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.AreaEffector2D_Get_Custom_PropAngularDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -235,7 +235,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropSurfaceLevel(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropSurfaceLevel(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -251,7 +251,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropDensity(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropDensity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -267,7 +267,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropLinearDrag(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropLinearDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -283,7 +283,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropAngularDrag(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropAngularDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -299,7 +299,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropFlowAngle(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropFlowAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -315,7 +315,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropFlowMagnitude(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropFlowMagnitude(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -331,7 +331,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropFlowVariation(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropFlowVariation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -351,7 +351,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.PointEffector2D_Get_Custom_PropForceMagnitude(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.PointEffector2D_Get_Custom_PropForceMagnitude(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -367,7 +367,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.PointEffector2D_Get_Custom_PropForceVariation(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.PointEffector2D_Get_Custom_PropForceVariation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -383,7 +383,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.PointEffector2D_Get_Custom_PropDistanceScale(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.PointEffector2D_Get_Custom_PropDistanceScale(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -399,7 +399,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.PointEffector2D_Get_Custom_PropDrag(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.PointEffector2D_Get_Custom_PropDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -415,7 +415,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.PointEffector2D_Get_Custom_PropAngularDrag(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.PointEffector2D_Get_Custom_PropAngularDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -435,7 +435,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.PlatformEffector2D_Get_Custom_PropSurfaceArc(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.PlatformEffector2D_Get_Custom_PropSurfaceArc(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -451,7 +451,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.PlatformEffector2D_Get_Custom_PropSideArc(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.PlatformEffector2D_Get_Custom_PropSideArc(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -467,7 +467,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.PlatformEffector2D_Get_Custom_PropRotationalOffset(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.PlatformEffector2D_Get_Custom_PropRotationalOffset(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -487,7 +487,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.SurfaceEffector2D_Get_Custom_PropSpeed(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.SurfaceEffector2D_Get_Custom_PropSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -503,7 +503,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.SurfaceEffector2D_Get_Custom_PropSpeedVariation(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.SurfaceEffector2D_Get_Custom_PropSpeedVariation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -519,7 +519,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.SurfaceEffector2D_Get_Custom_PropForceScale(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.SurfaceEffector2D_Get_Custom_PropForceScale(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -539,7 +539,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.ConstantForce2D_Get_Custom_PropTorque(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.ConstantForce2D_Get_Custom_PropTorque(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -559,7 +559,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.PhysicsMaterial2D_Get_Custom_PropBounciness(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.PhysicsMaterial2D_Get_Custom_PropBounciness(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -575,7 +575,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.PhysicsMaterial2D_Get_Custom_PropFriction(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.PhysicsMaterial2D_Get_Custom_PropFriction(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -594,7 +594,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.SpriteMask_Get_Custom_PropAlphaCutoff(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.SpriteMask_Get_Custom_PropAlphaCutoff(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -614,7 +614,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.Terrain_Get_Custom_PropTreeDistance(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.Terrain_Get_Custom_PropTreeDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -630,7 +630,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.Terrain_Get_Custom_PropTreeBillboardDistance(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.Terrain_Get_Custom_PropTreeBillboardDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -646,7 +646,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.Terrain_Get_Custom_PropTreeCrossFadeLength(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.Terrain_Get_Custom_PropTreeCrossFadeLength(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -662,7 +662,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.Terrain_Get_Custom_PropDetailObjectDistance(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.Terrain_Get_Custom_PropDetailObjectDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -678,7 +678,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.Terrain_Get_Custom_PropDetailObjectDensity(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.Terrain_Get_Custom_PropDetailObjectDensity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -694,7 +694,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.Terrain_Get_Custom_PropHeightmapPixelError(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.Terrain_Get_Custom_PropHeightmapPixelError(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -710,7 +710,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.Terrain_Get_Custom_PropBasemapDistance(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.Terrain_Get_Custom_PropBasemapDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -726,7 +726,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.Terrain_Get_Custom_PropLegacyShininess(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.Terrain_Get_Custom_PropLegacyShininess(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -742,7 +742,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.Terrain_Get_Custom_PropTreeLODBiasMultiplier(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.Terrain_Get_Custom_PropTreeLODBiasMultiplier(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -763,7 +763,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.TerrainData_Get_Custom_PropThickness(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.TerrainData_Get_Custom_PropThickness(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -779,7 +779,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.TerrainData_Get_Custom_PropWavingGrassStrength(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.TerrainData_Get_Custom_PropWavingGrassStrength(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -795,7 +795,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.TerrainData_Get_Custom_PropWavingGrassAmount(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.TerrainData_Get_Custom_PropWavingGrassAmount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -811,7 +811,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.TerrainData_Get_Custom_PropWavingGrassSpeed(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.TerrainData_Get_Custom_PropWavingGrassSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -832,7 +832,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.TerrainData_CUSTOM_GetAlphamapResolutionInternal(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.TerrainData_CUSTOM_GetAlphamapResolutionInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -851,7 +851,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.Tilemap_Get_Custom_PropAnimationFrameRate(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.Tilemap_Get_Custom_PropAnimationFrameRate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -871,7 +871,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.VideoPlayer_Get_Custom_PropTargetCameraAlpha(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.VideoPlayer_Get_Custom_PropTargetCameraAlpha(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -887,7 +887,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.VideoPlayer_Get_Custom_PropPlaybackSpeed(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.VideoPlayer_Get_Custom_PropPlaybackSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -903,7 +903,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.VideoPlayer_Get_Custom_PropFrameRate(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.VideoPlayer_Get_Custom_PropFrameRate(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -923,7 +923,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.WindZone_Get_Custom_PropRadius(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.WindZone_Get_Custom_PropRadius(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -939,7 +939,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.WindZone_Get_Custom_PropWindMain(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.WindZone_Get_Custom_PropWindMain(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
@@ -955,7 +955,7 @@ namespace UnityEngineProxy
         {
             long error = 0;
             float output;
-            output = PInvokeCalls.WindZone_Get_Custom_PropWindTurbulence(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
+            output = PInvokeCalls.WindZone_Get_Custom_PropWindTurbulence(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, out error);
             
             if (error != 0)
             {
